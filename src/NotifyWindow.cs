@@ -112,6 +112,11 @@ namespace AlnoTo
             }
             catch
             {
+                // The browser did not start: close the hidden form all the same.
+                if (IsHandleCreated)
+                {
+                    BeginInvoke((MethodInvoker)Close);
+                }
             }
         }
     }

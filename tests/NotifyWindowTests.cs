@@ -61,12 +61,16 @@ namespace AlnoTo
             Assert.True(window.IsDisposed);
         }
 
-        [Fact]
-        public void ClickHidesOpensTheSiteThenCloses()
+        static readonly string PathWithoutStubs = Environment.GetEnvironmentVariable("PATH");
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ClickHidesOpensTheSiteThenCloses(bool browserFound)
         {
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs"));
             string log = Path.GetTempFileName();
-            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Environment.SetEnvironmentVariable("PATH", browserFound ? stubs + Path.PathSeparator + PathWithoutStubs : PathWithoutStubs);
             Environment.SetEnvironmentVariable("BROWSER_LOG", log);
             LinkLabel close;
             NotifyWindow window = ShowWindow(out close);
@@ -78,7 +82,7 @@ namespace AlnoTo
                 Application.DoEvents();
             }
             Assert.True(window.IsDisposed);
-            Assert.Contains("http://www.vendor-site.example", File.ReadAllLines(log));
+            Assert.Equal(browserFound, File.ReadAllLines(log).Contains("http://www.vendor-site.example"));
         }
     }
 }
